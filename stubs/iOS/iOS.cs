@@ -1,5 +1,5 @@
-// Stand-in for Apple's iOS frameworks, holding only what AsistWIN uses. The console stands for the
-// screen, and with no device there is no event loop, so UIApplication.Main returns once the app has launched.
+// Stand-in for Apple's iOS frameworks, only what AsistWIN uses. The console stands for the screen;
+// with no device there is no event loop, so UIApplication.Main returns once the app has launched.
 using System;
 using CoreGraphics;
 using Foundation;
