@@ -20,7 +20,6 @@ internal static class HotReloadMobileTapInitializer
     {
         try
         {
-            var assembly = typeof(HotReloadMobileTapInitializer).Assembly;
             var assemblyName = "Microsoft.VisualStudio.DesignTools.MobileTapContracts";
 
             Assembly? hrAssembly = null;
